@@ -67,6 +67,7 @@ public class GateTests : IDisposable
 
     [Theory]
     [InlineData("进门", "1002 1001 ")]
+    [InlineData("出门", "2002 2001 ")]
     public void ReadingCardsShowsTheGatesSwipesNewestFirstOnce(string side, string cards)
     {
         Click("btnOpenCOM");

@@ -67,6 +67,11 @@ namespace 道栅测试
 
         private void btn进门读卡_Click(object sender, EventArgs e)
         {
+            ReadCards(AddrIn, txt进门序列号, txt进门卡号);
+        }
+
+        void ReadCards(int Addr, TextBox txt序列号, TextBox txt卡号)
+        {
             int iter = 0; //取记录次数，也是卡号的字节数
             int cardNo = 0;//卡号
             byte openZD = 0;//同时打开的进门号
@@ -80,7 +85,7 @@ namespace 道栅测试
             bool hasevent = false;
             // Records are read only if this status call reports Datavalid; the result in hasevent
             // is not used.
-            hasevent = linkClass.GetStatus(0, AddrIn, int.Parse(txt进门序列号.Text), ref openZD, ref openWG, ref openRD, ref openFD, ref Datavalid, ref exists, ref valid);
+            hasevent = linkClass.GetStatus(0, Addr, int.Parse(txt序列号.Text), ref openZD, ref openWG, ref openRD, ref openFD, ref Datavalid, ref exists, ref valid);
             string cardType = "                              ";
 
 
@@ -91,7 +96,7 @@ namespace 道栅测试
             byte dtype = 0;
             byte dremark = 0;
             bool next = true;
-            txt进门卡号.Text = "";
+            txt卡号.Text = "";
             if (Datavalid)
             {
                 try
@@ -101,7 +106,7 @@ namespace 道栅测试
                     while (next)
                     {
                         cardType = "12345678901";
-                        if (linkClass.GetCardEvent2(AddrIn, int.Parse(txt进门序列号.Text), LogIdex, ref curIndex, ref cardNo, ref dtype, ref dremark, ref next, ref iter, ref openZD, ref openWG, ref openRD, ref openFD, ref openEx))//取记录，curreindex是索引
+                        if (linkClass.GetCardEvent2(Addr, int.Parse(txt序列号.Text), LogIdex, ref curIndex, ref cardNo, ref dtype, ref dremark, ref next, ref iter, ref openZD, ref openWG, ref openRD, ref openFD, ref openEx))//取记录，curreindex是索引
                         {
                             // The record is accepted only if the returned index matches the
                             // requested one: index 1 may come back as 1, later indexes must come
@@ -112,15 +117,14 @@ namespace 道栅测试
                                 LogIdex++;
                                 // Each new card number is prepended, so the newest record read
                                 // appears first.
-                                txt进门卡号.Text = cardNo.ToString() + " " + txt进门卡号.Text;
+                                txt卡号.Text = cardNo.ToString() + " " + txt卡号.Text;
                                 // LogIdex is a byte, so it is capped before it can wrap from 255
                                 // to 0; at most 254 records are read per click.
                                 if (LogIdex > 254 || !next)
                                 {
-                                    // A final call with index 0 is made before leaving, and its
-                                    // result is ignored. Its address and serial are fixed values,
-                                    // not AddrIn and the serial text box.
-                                    linkClass.GetCardEvent2(1, 155159, 0, ref curIndex, ref cardNo, ref dtype, ref dremark, ref next, ref iter, ref openZD, ref openWG, ref openRD, ref openFD, ref openEx);
+                                    // A final call with index 0 is made before leaving, so the
+                                    // gate drops the records read; its result is ignored.
+                                    linkClass.GetCardEvent2(Addr, int.Parse(txt序列号.Text), 0, ref curIndex, ref cardNo, ref dtype, ref dremark, ref next, ref iter, ref openZD, ref openWG, ref openRD, ref openFD, ref openEx);
                                     break;
                                 }
                             }
@@ -164,7 +168,7 @@ namespace 道栅测试
 
         private void btn出门读卡_Click(object sender, EventArgs e)
         {
-
+            ReadCards(AddrOut, txt出门序列号, txt出门卡号);
         }
 
         private void button1_Click(object sender, EventArgs e)
