@@ -133,6 +133,13 @@ namespace AccessTcp
         public virtual extern bool SetTime([In] int Year, [In] byte Month, [In] byte day, [In] byte week, [In] byte hour, [In] byte minute, [In] byte second);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xe9)]
         public virtual extern bool UpdateCardStatus([In] int Index, [In] byte Status);
+        public virtual extern event ITCPAcsEvents_OnAlarmEventEventHandler OnAlarmEvent;
+        public virtual extern event ITCPAcsEvents_OnControlEventEventHandler OnControlEvent;
+        public virtual extern event ITCPAcsEvents_OnCardStatusEventHandler OnCardStatus;
+        public virtual extern event ITCPAcsEvents_OnCardEventEventHandler OnCardEvent;
+        public virtual extern event ITCPAcsEvents_OnEventEventHandler OnEvent;
+        public virtual extern event ITCPAcsEvents_OnCardEventOpEventHandler OnCardEventOp;
+        public virtual extern event ITCPAcsEvents_OnAlarmEventOPEventHandler OnAlarmEventOP;
     }
 
     /// <summary>

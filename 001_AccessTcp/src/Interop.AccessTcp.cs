@@ -298,4 +298,37 @@ namespace AccessTcp
 
     [ComVisible(false)]
     public delegate void ITCPAcsEvents_OnAlarmEventOPEventHandler([In()] byte second, [In()] byte minute, [In()] byte hour, [In()] byte day, [In()] byte Month, [In()] int Year, [In()] byte Door, [In()] byte EventType, out bool Ask, out bool OpenDoor);
+
+    /// <summary>
+    /// The coclass interface that callers create: new TCPAcs() makes the component's TCPAcsClass.
+    /// </summary>
+    [Guid("0775B6F6-042A-485F-964F-F03B99DA620A")]
+    [CoClass(typeof(TCPAcsClass))]
+    [ComImport()]
+    public interface TCPAcs : ITCPAcs, ITCPAcsEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The ITCPAcsEvents members as .NET events. Adding the first handler on TCPAcsClass makes the
+    /// runtime create ITCPAcsEvents_EventProvider with the COM object.
+    /// </summary>
+    [ComEventInterface(typeof(ITCPAcsEvents), typeof(ITCPAcsEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface ITCPAcsEvents_Event
+    {
+        event ITCPAcsEvents_OnAlarmEventEventHandler OnAlarmEvent;
+
+        event ITCPAcsEvents_OnControlEventEventHandler OnControlEvent;
+
+        event ITCPAcsEvents_OnCardStatusEventHandler OnCardStatus;
+
+        event ITCPAcsEvents_OnCardEventEventHandler OnCardEvent;
+
+        event ITCPAcsEvents_OnEventEventHandler OnEvent;
+
+        event ITCPAcsEvents_OnCardEventOpEventHandler OnCardEventOp;
+
+        event ITCPAcsEvents_OnAlarmEventOPEventHandler OnAlarmEventOP;
+    }
 }
