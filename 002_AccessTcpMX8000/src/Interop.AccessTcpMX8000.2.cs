@@ -165,5 +165,8 @@ namespace AccessTcpMX8000
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xd9)]
         public virtual extern int GetCard([In] int Index, [In, Out] ref RMxCardData Value);
+        public virtual extern event ITCPMX8Event_OnEventEventHandler OnEvent;
+        public virtual extern event ITCPMX8Event_OnCardStatusEventHandler OnCardStatus;
+        public virtual extern event ITCPMX8Event_OnStatusEventHandler OnStatus;
     }
 }

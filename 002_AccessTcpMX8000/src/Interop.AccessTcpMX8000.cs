@@ -48,6 +48,123 @@ namespace AccessTcpMX8000
     public delegate void ITCPMX8Event_OnStatusEventHandler([In] int Year, [In] byte Month, [In] byte day, [In] byte hour, [In] byte minute, [In] byte second, [In] bool online, [In] int Sensor, [In] int InputNode, [In] int OutNode, [In] int OutLock, [In] int Ver, [In] int Fun, [In] int EventCount, [In] int CardStatusCount, [In] double RH1, [In] double RH2, [In] double RH3, [In] double RH4, [In] double RH5, [In] double RH6, [In] double RH7, [In] double RH8, [In] byte RHStatus, [In] byte RHEanble);
 
     /// <summary>
+    /// The controller's command interface, one member for each member of TCPMX8Class, called by
+    /// DispId. The Guid is this library's own.
+    /// </summary>
+    [ComImport, Guid("A853D169-A6A1-4D1E-94D2-B1C5111B511C"), InterfaceType((short) 2)]
+    public interface ITCPMX8
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xc9)]
+        bool SetTime([In] int Year, [In] byte Month, [In] byte day, [In] byte week, [In] byte hour, [In] byte minute, [In] byte second);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xcb)]
+        bool SetControl([In, MarshalAs(UnmanagedType.BStr)] string DuressPIN);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xcc)]
+        int DelTimeZone();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xcd)]
+        int SetTimeZone([In] byte Index, [In] RMxTimeZone Value);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xce)]
+        bool DelHoliday();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xcf)]
+        bool AddHoliday([In] byte Index, [In] int FrmYear, [In] byte FrmMonth, [In] byte FrmDay, [In] int ToYear, [In] byte ToMonth, [In] byte ToDay);
+        [DispId(0xd0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool AddCard([In] int Index, [In] RMxCardData Value);
+        [DispId(0xd1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool AddCards([In] int Index, [In] int PackIndex, [In] byte CardofPack, [In] bool LastRecord, [In] int CardIndex, [In] RMxCardData Value);
+        [DispId(210), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool IntControl([In] TControlType ControlType, [In] int OEMCode);
+        [DispId(0xd5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool OpenTCP([In, MarshalAs(UnmanagedType.BStr)] string IP, [In, MarshalAs(UnmanagedType.BStr)] string Domain, [In] int Port);
+        [DispId(0xd6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool CloseTCP();
+        [DispId(0xdb), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int LastError();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xdd)]
+        bool Active();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xe1)]
+        int DelAllReader485();
+        [DispId(0xe2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int SetReader485([In] byte Enable, [In, MarshalAs(UnmanagedType.BStr)] string Serial1, [In, MarshalAs(UnmanagedType.BStr)] string Serial2, [In, MarshalAs(UnmanagedType.BStr)] string Serial3, [In, MarshalAs(UnmanagedType.BStr)] string Serial4, [In, MarshalAs(UnmanagedType.BStr)] string Serial5, [In, MarshalAs(UnmanagedType.BStr)] string Serial6, [In, MarshalAs(UnmanagedType.BStr)] string Serial7, [In, MarshalAs(UnmanagedType.BStr)] string Serial8);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xe3)]
+        int GetReader485([Out] out byte Enable, [MarshalAs(UnmanagedType.BStr), Out] out string Serial1, [MarshalAs(UnmanagedType.BStr), Out] out string Serial2, [Out, MarshalAs(UnmanagedType.BStr)] out string Serial3, [Out, MarshalAs(UnmanagedType.BStr)] out string Serial4, [Out, MarshalAs(UnmanagedType.BStr)] out string Serial5, [Out, MarshalAs(UnmanagedType.BStr)] out string Serial6, [MarshalAs(UnmanagedType.BStr), Out] out string Serial7, [Out, MarshalAs(UnmanagedType.BStr)] out string Serial8);
+        [DispId(0xe4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int GetTimezone([In] byte ItemIndex, [In, Out] ref RMxTimeZone Value);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xe5)]
+        int DelAllAction();
+        [DispId(230), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int SetAction([In] byte ItemIndex, [In] RMxAction Value);
+        [DispId(0xe7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int GetAction([In] byte ItemIndex, [In, Out] ref RMxAction Value);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xe8)]
+        int DelAllTimeAct();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xe9)]
+        int SetTimeAct([In] byte ItemIndex, [In] RMxTimerAction Value);
+        [DispId(0xea), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int GetTimeAct([In] byte ItemIndex, [In, Out] ref RMxTimerAction Value);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xeb)]
+        int DelAllReaderAct();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xec)]
+        int SetReaderAct([In] byte ItemIndex, [In] RMxReaderAct Value);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xed)]
+        int GetReaderAct([In] byte ItemIndex, [In, Out] ref RMxReaderAct Value);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xee)]
+        int DelAllSensor();
+        [DispId(0xef), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int SetSensor([In] byte indexItem, [In] RMxSensor Value);
+        [DispId(240), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int GetSensor([In] byte indexItem, [In, Out] ref RMxSensor Value);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xf1)]
+        int DelAllCardMast();
+        [DispId(0xf2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int SetCardMast([In] byte ItemIndex, [In] RMxCardMast Value);
+        [DispId(0xf3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int GetCardMast([In] byte ItemIndex, [In, Out] ref RMxCardMast Value);
+        [DispId(0xf4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int SetOutNode([In] byte ONode1, [In] byte ONode2, [In] byte ONode3, [In] byte ONode4, [In] byte ONode5, [In] byte ONode6, [In] byte ONode7, [In] byte ONode8);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xf5)]
+        int GetOutNode(out byte ONode1, out byte ONode2, out byte ONode3, out byte ONode4, out byte ONode5, out byte ONode6, out byte ONode7, out byte ONode8);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(220)]
+        int DelAllCards();
+        [DispId(0xf6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int OpenOutPut([In] byte Item, [In] bool Open, [In] int Time);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xf7)]
+        int LockOutPut([In] byte Item, [In] bool Lock);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xca)]
+        int ResetSystem();
+        [DispId(0xd3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int RestartSystem();
+        [DispId(0xd4), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetAES128([In] bool UseAES, [In, MarshalAs(UnmanagedType.BStr)] string AESKEY);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xd7)]
+        int SetRHData([In] byte RHEanble, [In] double RHFrm1, [In] double RHTo1, [In] double RHFrm2, [In] double RHTo2, [In] double RHFrm3, [In] double RHTo3, [In] double RHFrm4, [In] double RHTo4, [In] double RHFrm5, [In] double RHTo5, [In] double RHFrm6, [In] double RHTo6, [In] double RHFrm7, [In] double RHTo7, [In] double RHFrm8, [In] double RHTo8, [In] byte RHActOut, [In] byte Act1, [In] byte Act2, [In] byte Act3, [In] byte Act4, [In] byte Act5, [In] byte Act6, [In] byte Act7, [In] byte Act8, [In] int Int1, [In] int Int2, [In] int Int3, [In] int Int4, [In] int Int5, [In] int Int6, [In] int Int7, [In] int Int8);
+        [DispId(0xd8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int GetRHData([Out] out byte RHEanble, [Out] out double RHFrm1, [Out] out double RHTo1, [Out] out double RHFrm2, [Out] out double RHTo2, [Out] out double RHFrm3, [Out] out double RHTo3, [Out] out double RHFrm4, [Out] out double RHTo4, [Out] out double RHFrm5, [Out] out double RHTo5, [Out] out double RHFrm6, [Out] out double RHTo6, [Out] out double RHFrm7, [Out] out double RHTo7, [Out] out double RHFrm8, [Out] out double RHTo8, [Out] out byte RHActOut, [Out] out byte Act1, [Out] out byte Act2, [Out] out byte Act3, [Out] out byte Act4, [Out] out byte Act5, [Out] out byte Act6, [Out] out byte Act7, [Out] out byte Act8, [Out] out int Int1, [Out] out int Int2, [Out] out int Int3, [Out] out int Int4, [Out] out int Int5, [Out] out int Int6, [Out] out int Int7, [Out] out int Int8);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xd9)]
+        int GetCard([In] int Index, [In, Out] ref RMxCardData Value);
+    }
+
+    /// <summary>
+    /// The coclass interface that callers create: new TCPMX8() makes the component's TCPMX8Class.
+    /// </summary>
+    [ComImport, Guid("A853D169-A6A1-4D1E-94D2-B1C5111B511C"), CoClass(typeof(TCPMX8Class))]
+    public interface TCPMX8 : ITCPMX8, ITCPMX8Event_Event
+    {
+    }
+
+    /// <summary>
+    /// The ITCPMX8Event members as .NET events. Adding the first handler on TCPMX8Class makes the
+    /// runtime create ITCPMX8Event_EventProvider with the COM object.
+    /// </summary>
+    [ComEventInterface(typeof(ITCPMX8Event), typeof(ITCPMX8Event_EventProvider)), ComVisible(false)]
+    public interface ITCPMX8Event_Event
+    {
+        event ITCPMX8Event_OnEventEventHandler OnEvent;
+
+        event ITCPMX8Event_OnCardStatusEventHandler OnCardStatus;
+
+        event ITCPMX8Event_OnStatusEventHandler OnStatus;
+    }
+
+    /// <summary>
     /// Field order, types and Pack=4 fix the native memory layout, so reordering, retyping or
     /// inserting a field changes every offset after it and breaks marshalling with the native
     /// component.
