@@ -66,6 +66,33 @@ public class GateTests : IDisposable
     }
 
     [Theory]
+    [InlineData("进门")]
+    [InlineData("出门")]
+    public void ABlankSerialIsReportedAndTheGateIsLeftAlone(string side)
+    {
+        Click("btnOpenCOM");
+        Find("txt" + side + "序列号").Text = "";
+        int shown = 0;
+        Timer dismiss = new Timer { Interval = 50 };
+        dismiss.Tick += delegate
+        {
+            foreach (Form open in Application.OpenForms)
+                if (open != form)
+                {
+                    shown++;
+                    open.Close();
+                    break;
+                }
+        };
+        dismiss.Start();
+        foreach (string button in new[] { "开门", "关门", "常开", "读卡" })
+            Click("btn" + side + button);
+        dismiss.Stop();
+        Assert.Equal(4, shown);
+        Assert.Empty(Printed());
+    }
+
+    [Theory]
     [InlineData("进门", "1002 1001 ")]
     [InlineData("出门", "2002 2001 ")]
     public void ReadingCardsShowsTheGatesSwipesNewestFirstOnce(string side, string cards)

@@ -51,18 +51,38 @@ namespace 道栅测试
         }
         private void btn进门开门_Click(object sender, EventArgs e)
         {
-            // int.Parse throws on an empty or non-numeric serial, and this handler has no catch.
-            linkClass.OpenDoor(0, AddrIn, int.Parse(txt进门序列号.Text), 1);
+            try
+            {
+                linkClass.OpenDoor(0, AddrIn, int.Parse(txt进门序列号.Text), 1);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
         }
 
         private void btn进门关门_Click(object sender, EventArgs e)
         {
-            linkClass.CloseDoor(0, AddrIn, int.Parse(txt进门序列号.Text), 1);
+            try
+            {
+                linkClass.CloseDoor(0, AddrIn, int.Parse(txt进门序列号.Text), 1);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
         }
 
         private void btn进门常开_Click(object sender, EventArgs e)
         {
-            linkClass.OpenDoorLong(0, AddrIn, int.Parse(txt进门序列号.Text), 1);
+            try
+            {
+                linkClass.OpenDoorLong(0, AddrIn, int.Parse(txt进门序列号.Text), 1);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
         }
 
         private void btn进门读卡_Click(object sender, EventArgs e)
@@ -85,7 +105,15 @@ namespace 道栅测试
             bool hasevent = false;
             // Records are read only if this status call reports Datavalid; the result in hasevent
             // is not used.
-            hasevent = linkClass.GetStatus(0, Addr, int.Parse(txt序列号.Text), ref openZD, ref openWG, ref openRD, ref openFD, ref Datavalid, ref exists, ref valid);
+            try
+            {
+                hasevent = linkClass.GetStatus(0, Addr, int.Parse(txt序列号.Text), ref openZD, ref openWG, ref openRD, ref openFD, ref Datavalid, ref exists, ref valid);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+                return;
+            }
             string cardType = "                              ";
 
 
@@ -153,17 +181,38 @@ namespace 道栅测试
 
         private void btn出门开门_Click(object sender, EventArgs e)
         {
-            linkClass.OpenDoor(0, AddrOut, int.Parse(txt出门序列号.Text), 1);
+            try
+            {
+                linkClass.OpenDoor(0, AddrOut, int.Parse(txt出门序列号.Text), 1);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
         }
 
         private void btn出门关门_Click(object sender, EventArgs e)
         {
-            linkClass.CloseDoor(0, AddrOut, int.Parse(txt出门序列号.Text), 1);
+            try
+            {
+                linkClass.CloseDoor(0, AddrOut, int.Parse(txt出门序列号.Text), 1);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
         }
 
         private void btn出门常开_Click(object sender, EventArgs e)
         {
-            linkClass.OpenDoorLong(0, AddrOut, int.Parse(txt出门序列号.Text), 1);
+            try
+            {
+                linkClass.OpenDoorLong(0, AddrOut, int.Parse(txt出门序列号.Text), 1);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
         }
 
         private void btn出门读卡_Click(object sender, EventArgs e)
