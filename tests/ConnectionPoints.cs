@@ -20,7 +20,8 @@ class ConnectionPoints : IConnectionPointContainer, IConnectionPoint
     }
 
     // Every public method of the coclass implements a member of the interface with the same DispId,
-    // and the creatable interface names the coclass.
+    // neither marks a by-ref parameter [In] alone (the call's values would not come back), and the
+    // creatable interface names the coclass.
     public static void AssertCoClass(Type coclass, Type commands, Type creatable)
     {
         InterfaceMapping map = coclass.GetInterfaceMap(commands);
@@ -31,6 +32,9 @@ class ConnectionPoints : IConnectionPointContainer, IConnectionPoint
             int index = Array.IndexOf(map.TargetMethods, method);
             Assert.True(index >= 0, method.Name + " implements no member of " + commands.Name);
             Assert.Equal(map.InterfaceMethods[index].GetCustomAttribute<DispIdAttribute>().Value, method.GetCustomAttribute<DispIdAttribute>().Value);
+            foreach (MethodInfo declared in new[] { method, map.InterfaceMethods[index] })
+                foreach (ParameterInfo parameter in declared.GetParameters())
+                    Assert.False(parameter.ParameterType.IsByRef && parameter.IsIn && !parameter.IsOut, declared.DeclaringType.Name + "." + declared.Name + " does not hand back " + parameter.Name);
         }
         Assert.Equal(coclass, creatable.GetCustomAttribute<CoClassAttribute>().CoClass);
     }

@@ -73,7 +73,7 @@ namespace AccessTcp
         /// before the call.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xdf)]
-        public virtual extern bool ReadCard([In] int CardIndex, [In] ref long Card, [MarshalAs(UnmanagedType.BStr), In] ref string PIN, [In] ref byte TZ1, [In] ref byte TZ2, [In] ref byte TZ3, [In] ref byte TZ4, [In] ref byte Status, [MarshalAs(UnmanagedType.BStr), In] ref string CardName);
+        public virtual extern bool ReadCard([In] int CardIndex, [In, Out] ref long Card, [MarshalAs(UnmanagedType.BStr), In, Out] ref string PIN, [In, Out] ref byte TZ1, [In, Out] ref byte TZ2, [In, Out] ref byte TZ3, [In, Out] ref byte TZ4, [In, Out] ref byte Status, [MarshalAs(UnmanagedType.BStr), In, Out] ref string CardName);
         /// <summary>
         /// The events for page Index come back as one BSTR. Its format is decided by the component.
         /// </summary>

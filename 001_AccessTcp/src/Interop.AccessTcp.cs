@@ -134,7 +134,7 @@ namespace AccessTcp
         /// </summary>
         [DispId(223)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        bool ReadCard([In()] int CardIndex, [In()] ref long Card, [In(), MarshalAs(UnmanagedType.BStr)] ref string PIN, [In()] ref byte TZ1, [In()] ref byte TZ2, [In()] ref byte TZ3, [In()] ref byte TZ4, [In()] ref byte Status, [In(), MarshalAs(UnmanagedType.BStr)] ref string CardName);
+        bool ReadCard([In()] int CardIndex, [In(), Out()] ref long Card, [In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string PIN, [In(), Out()] ref byte TZ1, [In(), Out()] ref byte TZ2, [In(), Out()] ref byte TZ3, [In(), Out()] ref byte TZ4, [In(), Out()] ref byte Status, [In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string CardName);
 
         [DispId(224)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
