@@ -11,7 +11,7 @@ namespace AccessTcp
     /// turned into an exception: callers get only the bool, and must call LastError for the cause.
     /// </summary>
     [Guid("0775B6F6-042A-485F-964F-F03B99DA620A")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComConversionLoss()]
     [ComImport()]
     public interface ITCPAcs
@@ -214,14 +214,14 @@ namespace AccessTcp
     }
 
     /// <summary>
-    /// Dispatch-only source interface, since InterfaceType 2 is InterfaceIsIDispatch. Handlers are
+    /// Dispatch-only source interface, since it is InterfaceIsIDispatch. Handlers are
     /// matched by DispId, not by their order in this file, which is why 203 and 204 appear out of
     /// sequence here.
     /// </summary>
     [Guid("50DCEDFF-4EC3-41E9-AA8C-3461BFD750DD")]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITCPAcsEvents
     {
         /// <summary>

@@ -5,12 +5,12 @@ namespace AccessTcp
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// ClassInterface((short) 0) is ClassInterfaceType.None, so no class interface is generated and
+    /// With ClassInterfaceType.None no class interface is generated, and
     /// callers reach members only through the listed interfaces. The ComSourceInterfaces string is
     /// a null-separated list ending in a double null, and it names the event interface this class
     /// raises.
     /// </summary>
-    [ComImport, Guid("2891641F-CC72-41A2-B0A3-0FC96B7C8C5B"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface((short) 0), ComSourceInterfaces("AccessTcp.ITCPAcsEvents\0\0")]
+    [ComImport, Guid("2891641F-CC72-41A2-B0A3-0FC96B7C8C5B"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AccessTcp.ITCPAcsEvents\0\0")]
     public class TCPAcsClass : ITCPAcs, TCPAcs, ITCPAcsEvents_Event
     {
         /// <summary>

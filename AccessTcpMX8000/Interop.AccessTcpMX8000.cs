@@ -5,11 +5,11 @@ namespace AccessTcpMX8000
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType value 2 is InterfaceIsIDispatch, so the runtime calls these members by DispId,
+    /// InterfaceIsIDispatch means the runtime calls these members by DispId,
     /// not by slot order. The DispIds must stay as declared, while reordering members here has no
     /// effect.
     /// </summary>
-    [ComImport, Guid("BCAAB52E-CA81-441F-8D64-4FABC68510DD"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("BCAAB52E-CA81-441F-8D64-4FABC68510DD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ITCPMX8Event
     {
         /// <summary>
@@ -51,7 +51,7 @@ namespace AccessTcpMX8000
     /// The controller's command interface, one member for each member of TCPMX8Class, called by
     /// DispId. The Guid is this library's own.
     /// </summary>
-    [ComImport, Guid("A853D169-A6A1-4D1E-94D2-B1C5111B511C"), InterfaceType((short) 2)]
+    [ComImport, Guid("A853D169-A6A1-4D1E-94D2-B1C5111B511C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITCPMX8
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xc9)]

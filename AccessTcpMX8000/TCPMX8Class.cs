@@ -27,7 +27,7 @@ namespace AccessTcpMX8000
     [ComImport]
     [ComSourceInterfaces("AccessTcpMX8000.ITCPMX8Event\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("D8E54FA9-70F7-4CE7-AC69-68782C47AAFF")]
     public class TCPMX8Class : ITCPMX8, TCPMX8, ITCPMX8Event_Event
     {
