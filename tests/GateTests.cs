@@ -47,7 +47,7 @@ public class GateTests : IDisposable
     {
         Click("btnOpenCOM");
         Assert.Equal("打开成功", Find("lbl打开状态").Text);
-        Find("textBox1").Text = "";
+        Find("txt端口").Text = "";
         Click("btnOpenCOM");
         Assert.Equal("打开失败", Find("lbl打开状态").Text);
     }
@@ -108,11 +108,11 @@ public class GateTests : IDisposable
     public void SettingTheAddressNeedsANumericSerial()
     {
         Click("btnOpenCOM");
-        Click("button2");
+        Click("btn设置地址");
         Assert.Equal("设置成功", Find("lbl打开状态").Text);
         Assert.Equal(new[] { "gate 1 serial 155159: address set" }, Printed());
         Find("txt进门序列号").Text = "";
-        Click("button2");
+        Click("btn设置地址");
         Assert.Equal("设置失败", Find("lbl打开状态").Text);
     }
 }

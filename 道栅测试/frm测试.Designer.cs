@@ -29,7 +29,7 @@ namespace 道栅测试
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txt端口 = new System.Windows.Forms.TextBox();
             this.btnOpenCOM = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.txt进门卡号 = new System.Windows.Forms.TextBox();
@@ -53,7 +53,7 @@ namespace 道栅测试
             this.txt出门型号 = new System.Windows.Forms.TextBox();
             this.txt出门序列号 = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btn设置地址 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.SuspendLayout();
@@ -67,13 +67,13 @@ namespace 道栅测试
             this.label1.TabIndex = 0;
             this.label1.Text = "端口：";
             // 
-            // textBox1
+            // txt端口
             // 
-            this.textBox1.Location = new System.Drawing.Point(108, 14);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(100, 21);
-            this.textBox1.TabIndex = 1;
-            this.textBox1.Text = "COM1";
+            this.txt端口.Location = new System.Drawing.Point(108, 14);
+            this.txt端口.Name = "txt端口";
+            this.txt端口.Size = new System.Drawing.Size(100, 21);
+            this.txt端口.TabIndex = 1;
+            this.txt端口.Text = "COM1";
             // 
             // btnOpenCOM
             // 
@@ -87,7 +87,7 @@ namespace 道栅测试
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.button2);
+            this.groupBox1.Controls.Add(this.btn设置地址);
             this.groupBox1.Controls.Add(this.txt进门卡号);
             this.groupBox1.Controls.Add(this.btn进门关门);
             this.groupBox1.Controls.Add(this.btn进门读卡);
@@ -301,15 +301,15 @@ namespace 道栅测试
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
-            // button2
+            // btn设置地址
             // 
-            this.button2.Location = new System.Drawing.Point(72, 85);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 4;
-            this.button2.Text = "设置地址";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btn设置地址.Location = new System.Drawing.Point(72, 85);
+            this.btn设置地址.Name = "btn设置地址";
+            this.btn设置地址.Size = new System.Drawing.Size(75, 23);
+            this.btn设置地址.TabIndex = 4;
+            this.btn设置地址.Text = "设置地址";
+            this.btn设置地址.UseVisualStyleBackColor = true;
+            this.btn设置地址.Click += new System.EventHandler(this.btn设置地址_Click);
             // 
             // frm测试
             // 
@@ -321,7 +321,7 @@ namespace 道栅测试
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.btnOpenCOM);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.txt端口);
             this.Controls.Add(this.label1);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -341,7 +341,7 @@ namespace 道栅测试
         #endregion
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox txt端口;
         private System.Windows.Forms.Button btnOpenCOM;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label label3;
@@ -365,6 +365,6 @@ namespace 道栅测试
         private System.Windows.Forms.Button btn出门读卡;
         private System.Windows.Forms.TextBox txt出门卡号;
         private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btn设置地址;
     }
 }

@@ -24,7 +24,7 @@ namespace 道栅测试
 
         private void btnOpenCOM_Click(object sender, EventArgs e)
         {
-            if (OpenCom(textBox1.Text.ToString()))
+            if (OpenCom(txt端口.Text))
             {
                 lbl打开状态.Text = "打开成功";
             }
@@ -102,19 +102,16 @@ namespace 道栅测试
             bool Datavalid = true;
             bool exists = false;
             bool valid = false;
-            bool hasevent = false;
-            // Records are read only if this status call reports Datavalid; the result in hasevent
-            // is not used.
+            // Records are read only if this status call reports Datavalid; its result is not used.
             try
             {
-                hasevent = linkClass.GetStatus(0, Addr, int.Parse(txt序列号.Text), ref openZD, ref openWG, ref openRD, ref openFD, ref Datavalid, ref exists, ref valid);
+                linkClass.GetStatus(0, Addr, int.Parse(txt序列号.Text), ref openZD, ref openWG, ref openRD, ref openFD, ref Datavalid, ref exists, ref valid);
             }
             catch (Exception ee)
             {
                 MessageBox.Show(ee.Message);
                 return;
             }
-            string cardType = "                              ";
 
 
 
@@ -133,7 +130,6 @@ namespace 道栅测试
                     // exception ends the loop.
                     while (next)
                     {
-                        cardType = "12345678901";
                         if (linkClass.GetCardEvent2(Addr, int.Parse(txt序列号.Text), LogIdex, ref curIndex, ref cardNo, ref dtype, ref dremark, ref next, ref iter, ref openZD, ref openWG, ref openRD, ref openFD, ref openEx))//取记录，curreindex是索引
                         {
                             // The record is accepted only if the returned index matches the
@@ -225,7 +221,7 @@ namespace 道栅测试
 
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btn设置地址_Click(object sender, EventArgs e)
         {
             bool f = false;
             byte openZD = 0;//同时打开的进门号
@@ -235,14 +231,13 @@ namespace 道栅测试
             bool Datavalid = true;
             bool exists = false;
             bool valid = false;
-            bool hasevent = false;
 
             // Unlike the gate commands, the serial is passed here as text rather than parsed.
             f = linkClass.SetAddress(23456, 0, AddrIn, txt进门序列号.Text, 2, 1);
             if (f)
             {
                 lbl打开状态.Text = "设置成功";
-                hasevent = linkClass.GetStatus(0, AddrIn, int.Parse(txt进门序列号.Text), ref openZD, ref openWG, ref openRD, ref openFD, ref Datavalid, ref exists, ref valid);
+                linkClass.GetStatus(0, AddrIn, int.Parse(txt进门序列号.Text), ref openZD, ref openWG, ref openRD, ref openFD, ref Datavalid, ref exists, ref valid);
             }
             else
                 lbl打开状态.Text = "设置失败";
